@@ -187,6 +187,10 @@ namespace CompartidosV9
         /// </summary>
         public static void cargarSistema(Configuracion config)
         {
+            ServidorSql = config.ServidorSql;
+            NombreBaseDeDatos = config.NombreBaseDeDatos;
+            UsuarioBaseDeDatos = config.UsuarioBaseDeDatos;
+            PassBd = config.PassBd;
         }
     }
 }

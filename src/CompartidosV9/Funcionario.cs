@@ -1,0 +1,9 @@
+/*
+ * Type of a Sistema property; no member of it is used yet.
+ */
+namespace CompartidosV9
+{
+    public class Funcionario
+    {
+    }
+}
