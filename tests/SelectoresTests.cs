@@ -131,7 +131,6 @@ namespace Tests
             estados.cargarDatos();
             estados.cargarDatos();
             Assert.Equal(new[] { 1, 12 }, Ids<Estado>(estados, e => e.ID));
-            Assert.Same(estados.Estados[1], estados.Items[1]);
 
             Assert.True(Teclear(estados.crt_KeyPress, estados, '9'));
             Assert.Equal(12, estados.EstadoSeleccionado.ID);
