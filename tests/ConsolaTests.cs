@@ -26,13 +26,15 @@ namespace Tests
         [Fact]
         public void LiquidacionCreaSusCampos()
         {
-            using (Liquidacion pantalla = new Liquidacion())
+            Liquidacion pantalla = new Liquidacion();
+            using (pantalla)
             {
                 Assert.Equal(9, pantalla.Controls.OfType<ControlSoloNumeros>().Count());
                 Assert.Equal(8, pantalla.Controls.OfType<CrtTodoMayusculas>().Count());
                 Assert.Equal(12, pantalla.Controls.OfType<Label>().Count());
                 Assert.Equal(19, pantalla.Controls.OfType<ShapeContainer>().Single().Shapes.Count);
             }
+            Assert.True(pantalla.IsDisposed);
         }
 
         [Fact]

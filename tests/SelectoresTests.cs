@@ -126,11 +126,12 @@ namespace Tests
         [Fact]
         public void EstadosSeCarganYSeBuscanPorIdOCodigoAfip()
         {
-            Filas("Estado", new object[] { 1, "Activo", "01" }, new object[] { 12, "Licencia", "99" });
+            Filas("Estado", new object[] { 0, "Ninguno", "00" }, new object[] { 1, "Activo", "01" },
+                new object[] { 12, "Licencia", "99" });
             ControlEstado estados = new ControlEstado(contenedor);
             estados.cargarDatos();
             estados.cargarDatos();
-            Assert.Equal(new[] { 1, 12 }, Ids<Estado>(estados, e => e.ID));
+            Assert.Equal(new[] { 0, 1, 12 }, Ids<Estado>(estados, e => e.ID));
 
             Assert.True(Teclear(estados.crt_KeyPress, estados, '9'));
             Assert.Equal(12, estados.EstadoSeleccionado.ID);

@@ -121,8 +121,8 @@ namespace ControlesParticulares
             {
                 return;
             }
-            Items.Clear();
             DataSource = null;
+            Items.Clear();
             try
             {
                 // Cast directly from the shared fetch; a failure or a wrong type falls to the

@@ -78,10 +78,11 @@ namespace ControlesParticulares
 
                     // An entry is a candidate only if the first character of its ID text, or
                     // failing that the second, parses to a digit above zero; ID 12 qualifies on
-                    // its first character alone, which skips the second parse. Candidates then
-                    // match on ID, Nombre or CodigoAfip, case-insensitively.
+                    // its first character alone, which skips the second parse, and a one-character
+                    // ID such as 0 has no second to parse. Candidates then match on ID, Nombre or
+                    // CodigoAfip, case-insensitively.
                     if ((int.Parse(r.ID.ToString().ToUpper().Substring (0, 1)) > 0 ||
-                         int.Parse(r.ID.ToString().ToUpper().Substring(1, 1)) > 0) && (r.ID.ToString().ToUpper().StartsWith(texto.ToUpper()) ||
+                         (r.ID.ToString().Length > 1 && int.Parse(r.ID.ToString().ToUpper().Substring(1, 1)) > 0)) && (r.ID.ToString().ToUpper().StartsWith(texto.ToUpper()) ||
                          r.Nombre.ToString().ToUpper().StartsWith(texto.ToUpper()) ||
                          r.CodigoAfip.ToString().ToUpper().StartsWith(texto.ToUpper())))
                     {

@@ -138,8 +138,8 @@ namespace ControlesParticulares
                 return;
             }
 
-            Items.Clear();
             DataSource = null;
+            Items.Clear();
             try
             {
 

@@ -135,13 +135,13 @@ namespace ControlesParticulares
         #region metodos publicos
 
         /// <summary>
-        /// Items is not cleared, so each call appends the loaded list after whatever the box
-        /// already holds, while eLiquids keeps only the latest load.
+        /// Items is cleared before reloading, so calling this again replaces the list instead of
+        /// duplicating it.
         /// </summary>
         public void cargarDatos()
         {
             HelperBD bd = new HelperBD();
-            
+            this.Items.Clear();
             this.eLiquids = bd.getAdministraciones();
             foreach (Administracion l in this.eLiquids)
                 this.Items.Add(l);

@@ -147,8 +147,8 @@ namespace ControlesParticulares
                 return;
             }
 
-            Items.Clear();
             DataSource = null;
+            Items.Clear();
             try
             {
                 // The result is cast straight to List<DescripcionStG>; a wrong type or a failed
