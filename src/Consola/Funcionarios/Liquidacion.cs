@@ -85,10 +85,6 @@ namespace Consola.Funcionarios
         [MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
         {
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
 			base.Dispose(disposing);
         }
 		[MethodImpl(MethodImplOptions.NoInlining)]
