@@ -1,8 +1,9 @@
 /*
  * Lists deduction types (TipoDescuento) from HelperBD in a drop-down-only combo box and lets the
  * user select one by typing a prefix of its ID or Descripcion. cargarDatos must run first, because
- * it fills both the box and eFilters. getTodos and seEncuentraEsteNombre read eFilters, which
- * keeps every loaded type even when the box shows only the ones whose Grabado is true.
+ * it fills both the box and tiposDescuento. getTodos and seEncuentraEsteNombre read
+ * tiposDescuento, which keeps every loaded type even when the box shows only the ones whose
+ * Grabado is true.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +24,7 @@ namespace ControlesParticulares
         /// <summary>
         /// Unfiltered result of the last cargarDatos call; null until the first call.
         /// </summary>
-        List<TipoDescuento> eFilters;
+        List<TipoDescuento> tiposDescuento;
         #region Constructores
         private IContainer components;
 
@@ -139,20 +140,20 @@ namespace ControlesParticulares
         #region metodos publicos
 
         /// <summary>
-        /// soloActivos limits the box to types whose Grabado is true, while eFilters still gets the
-        /// whole list; the box is cleared first, so a repeated call replaces the items rather than
+        /// soloActivos limits the box to types whose Grabado is true, while tiposDescuento still gets
+        /// the whole list; the box is cleared first, so a repeated call replaces the items rather than
         /// appending them.
         /// </summary>
         public void cargarDatos(bool soloActivos)
         {
             HelperBD bd = new HelperBD();
             this.Items.Clear();
-            this.eFilters = bd.getTipoDescuentos();
-            IEnumerable<TipoDescuento> busq = this.eFilters;
+            this.tiposDescuento = bd.getTipoDescuentos();
+            IEnumerable<TipoDescuento> busq = this.tiposDescuento;
 
             if (soloActivos)
                 busq =
-                    from TipoDescuento tipo in this.eFilters
+                    from TipoDescuento tipo in this.tiposDescuento
                     where tipo.Grabado == true
                     select tipo;
 
@@ -164,18 +165,18 @@ namespace ControlesParticulares
         {
             get
             {
-                return this.eFilters;
+                return this.tiposDescuento;
             }
         }
 
         /// <summary>
         /// Exact, case-sensitive match on Descripcion against the full loaded list, not only the
         /// visible items; returns the first match or null, and needs cargarDatos to have set
-        /// eFilters.
+        /// tiposDescuento.
         /// </summary>
         public TipoDescuento seEncuentraEsteNombre(string nombre)
         {
-            var busca = from TipoDescuento td in this.eFilters
+            var busca = from TipoDescuento td in this.tiposDescuento
                         where td.Descripcion == nombre
                         select td;
 

@@ -1,7 +1,7 @@
 /*
  * Lists administrations (Administracion) from HelperBD in a drop-down-only combo box and selects
  * one when the user types a prefix of its ID, Descripcion or DescripcionTipoDescuento. cargarDatos
- * loads the list into eLiquids and into the box, Administraciones exposes that list, and
+ * loads the list into administraciones and into the box, Administraciones exposes that list, and
  * AdministracionSeleccionada reads or sets the choice by ID.
  */
 using System;
@@ -22,7 +22,7 @@ namespace ControlesParticulares
         /// <summary>
         /// List from the last cargarDatos call; null before the first one.
         /// </summary>
-        List<Administracion> eLiquids;
+        List<Administracion> administraciones;
 
         protected override void Dispose(bool disposing)
         {
@@ -142,8 +142,8 @@ namespace ControlesParticulares
         {
             HelperBD bd = new HelperBD();
             this.Items.Clear();
-            this.eLiquids = bd.getAdministraciones();
-            foreach (Administracion l in this.eLiquids)
+            this.administraciones = bd.getAdministraciones();
+            foreach (Administracion l in this.administraciones)
                 this.Items.Add(l);
         }
 
@@ -151,7 +151,7 @@ namespace ControlesParticulares
         {
             get
             {
-                return this.eLiquids;
+                return this.administraciones;
             }
         }
         #endregion

@@ -148,8 +148,8 @@ namespace ControlesParticulares
             HelperBD bd = new HelperBD();
             relojesRegistrados = bd.getRelojes(0);
 
-            var frg = relojesRegistrados.Where(g => g.CredencialFormulario == true);
-            foreach (Reloj r in frg)
+            var filtrados = relojesRegistrados.Where(g => g.CredencialFormulario == true);
+            foreach (Reloj r in filtrados)
                 this.Items.Add(r);
 
             this.Refresh();
@@ -178,8 +178,8 @@ namespace ControlesParticulares
             this.Items.Add(todos);           
 
 
-            frg = relojesRegistrados.Where(g => g.CredencialFormulario == false);
-            foreach (Reloj r in frg)
+            filtrados = relojesRegistrados.Where(g => g.CredencialFormulario == false);
+            foreach (Reloj r in filtrados)
                 this.Items.Add(r);
         }
 
@@ -215,7 +215,7 @@ namespace ControlesParticulares
                 this.Items.Add(web);
             }
 
-            var frg =
+            var filtrados =
                 from Reloj rel in relojesRegistrados
                 where 
                     (rel.FechaBajaReloj == null) &&
@@ -224,7 +224,7 @@ namespace ControlesParticulares
                     (radioAccion == 2 && rel.CredencialFormulario == false))
                 select rel;
 
-            foreach (Reloj r in frg)
+            foreach (Reloj r in filtrados)
                 this.Items.Add(r);
         }
 
