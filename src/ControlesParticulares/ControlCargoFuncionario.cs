@@ -52,7 +52,7 @@ namespace ControlesParticulares
 
         }
 
-        private void ControlCargoFuncionario_Leave(object e, EventArgs h)
+        private void ControlCargoFuncionario_Leave(object sender, EventArgs e)
         {
             // Restores the editable drop-down style on every exit.
             DropDownStyle = ComboBoxStyle.DropDown;

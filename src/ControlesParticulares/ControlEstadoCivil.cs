@@ -64,7 +64,7 @@ namespace ControlesParticulares
 
         }
 
-        private void ControlEstadoCivil_Leave(object e, EventArgs h)
+        private void ControlEstadoCivil_Leave(object sender, EventArgs e)
         {
             DropDownStyle = ComboBoxStyle.DropDown;
         }

@@ -68,7 +68,7 @@ namespace ControlesParticulares
 
         }
 
-        private void ControlSeccion_Leave(object e, EventArgs h)
+        private void ControlSeccion_Leave(object sender, EventArgs e)
         {
             DropDownStyle = ComboBoxStyle.DropDown;
         }

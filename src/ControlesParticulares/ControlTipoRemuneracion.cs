@@ -66,7 +66,7 @@ namespace ControlesParticulares
 
         }
 
-        private void ControlTipoRemuneracion_Leave(object e, EventArgs h)
+        private void ControlTipoRemuneracion_Leave(object sender, EventArgs e)
         {
             // Whenever focus leaves, the style is set back to DropDown, the editable text-box
             // variant.

@@ -79,7 +79,7 @@ namespace Consola.Funcionarios
 			InitializeComponent();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-		private void _Load(object e, EventArgs hc)
+		private void Liquidacion_Load(object sender, EventArgs e)
 		{
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -562,7 +562,7 @@ namespace Consola.Funcionarios
 			this.Controls.Add(this.shapeContainer1);
 			this.Name = "Liquidacion";
 			this.Text = "Liquidacion";
-			this.Load += new System.EventHandler(this._Load);
+			this.Load += new System.EventHandler(this.Liquidacion_Load);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
