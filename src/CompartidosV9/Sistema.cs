@@ -85,8 +85,7 @@ namespace CompartidosV9
             
             get
             {
-                DateTime ahora = DateTime.Now;
-                return ahora.Date;
+                return DateTime.Now.Date;
             }
             
         }

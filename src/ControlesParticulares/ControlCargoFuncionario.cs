@@ -67,14 +67,11 @@ namespace ControlesParticulares
             int tempSelectedIndex = SelectedIndex;
             bool boolSelectionFound = false;
 
-            int intch;
             char ch;
 
-            intch = e.KeyChar;
-
-            if (Char.IsLetter((char)intch) || Char.IsWhiteSpace((char)intch))
+            if (Char.IsLetter(e.KeyChar) || Char.IsWhiteSpace(e.KeyChar))
             {
-                ch = Char.ToUpper((char)intch);
+                ch = Char.ToUpper(e.KeyChar);
                 for (tempSelectedIndex = tempSelectedIndex + 1; tempSelectedIndex < Items.Count; tempSelectedIndex++)
                 {
                     if (Items[tempSelectedIndex].ToString().Substring(0, 1) == ch.ToString())

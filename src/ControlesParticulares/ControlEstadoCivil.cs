@@ -80,14 +80,11 @@ namespace ControlesParticulares
             int tempSelectedIndex = SelectedIndex;
             bool boolSelectionFound = false;
 
-            int intch;
             char ch;
 
-            intch = e.KeyChar;
-
-            if (Char.IsLetter((char)intch) || Char.IsWhiteSpace((char)intch))
+            if (Char.IsLetter(e.KeyChar) || Char.IsWhiteSpace(e.KeyChar))
             {
-                ch = Char.ToUpper((char)intch);
+                ch = Char.ToUpper(e.KeyChar);
                 for (tempSelectedIndex = tempSelectedIndex + 1; tempSelectedIndex < Items.Count; tempSelectedIndex++)
                 {
                     if (Items[tempSelectedIndex].ToString().Substring(0, 1) == ch.ToString())
@@ -150,7 +147,7 @@ namespace ControlesParticulares
                 foreach (DescripcionStG ds in lista)
                 {
                     // The text is the Decimal form of valor, paired with the entry's id.
-                    estadoCivil.Add(new EstadoCivil(ds.id = ds.id, ((Decimal)ds.valor).ToString()));
+                    estadoCivil.Add(new EstadoCivil(ds.id, ds.valor.ToString()));
 
                 }
 

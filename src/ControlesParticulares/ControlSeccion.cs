@@ -83,14 +83,11 @@ namespace ControlesParticulares
             int tempSelectedIndex = SelectedIndex;
             bool boolSelectionFound = false;
 
-            int intch;
             char ch;
 
-            intch = e.KeyChar;
-
-            if (Char.IsLetter((char)intch) || Char.IsWhiteSpace((char)intch))
+            if (Char.IsLetter(e.KeyChar) || Char.IsWhiteSpace(e.KeyChar))
             {
-                ch = Char.ToUpper((char)intch);
+                ch = Char.ToUpper(e.KeyChar);
                 for (tempSelectedIndex = tempSelectedIndex + 1; tempSelectedIndex < Items.Count; tempSelectedIndex++)
                 {
                     // Each item's ToString() is compared case-sensitively against the upper-cased

@@ -85,14 +85,11 @@ namespace ControlesParticulares
             int tempSelectedIndex = SelectedIndex;
             bool boolSelectionFound = false;
 
-            int intch;
             char ch;
 
-            intch = e.KeyChar;
-
-            if (Char.IsLetter((char)intch) || Char.IsWhiteSpace((char)intch))
+            if (Char.IsLetter(e.KeyChar) || Char.IsWhiteSpace(e.KeyChar))
             {
-                ch = Char.ToUpper((char)intch);
+                ch = Char.ToUpper(e.KeyChar);
                 for (tempSelectedIndex = tempSelectedIndex + 1; tempSelectedIndex < Items.Count; tempSelectedIndex++)
                 {
                     // Matching uses the item's ToString() and is case-sensitive against the
@@ -157,9 +154,9 @@ namespace ControlesParticulares
                 tipoRemuneracion = new List<TipoRemuneracion>();
                 foreach (DescripcionStG ds in lista)
                 {
-                    // Each entry's valor is cast to Decimal, and its string form becomes the text
-                    // stored alongside the id.
-                    tipoRemuneracion.Add(new TipoRemuneracion(ds.id = ds.id, ((Decimal)ds.valor).ToString()));
+                    // The string form of each entry's Decimal valor becomes the text stored
+                    // alongside the id.
+                    tipoRemuneracion.Add(new TipoRemuneracion(ds.id, ds.valor.ToString()));
 
                 }
                 

@@ -236,7 +236,6 @@ namespace ControlesParticulares
         {
             HelperBD bd = new HelperBD();
             List<Reloj> rel = bd.getRelojes(id);
-            bd = null;
 
             return (rel.Count == 0) ? null : rel[0];
         }
