@@ -8,7 +8,6 @@ using Consola.Controles;
 using Microsoft.VisualBasic.PowerPacks;
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace Consola.Funcionarios
 {
@@ -69,25 +68,17 @@ namespace Consola.Funcionarios
 		private Label label12;
 		private ControlSoloNumeros controlSoloNumeros9;
 
-		/// <summary>
-		/// NoInlining keeps the JIT from inlining this constructor; the implicit base call still
-		/// runs Plantilla's constructor.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
         public Liquidacion()
         {
 			InitializeComponent();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
 		private void Liquidacion_Load(object sender, EventArgs e)
 		{
 		}
-        [MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
         {
 			base.Dispose(disposing);
         }
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			this.shapeContainer1 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
